@@ -1,0 +1,6 @@
+namespace _001_Can_SapCoupa_IXMERIA_Dispatcher.Tests
+{
+    public class MainTestCase : System.Activities.Activity
+    {
+    }
+}
